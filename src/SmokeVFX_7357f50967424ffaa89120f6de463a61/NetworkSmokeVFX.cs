@@ -38,7 +38,11 @@ namespace Varwin.Types.SmokeVFX_7357f50967424ffaa89120f6de463a61
 			else
 			{
 				// Clients only follow server values; they never write them, matching the
-				// server-only write permission.
+				// server-only write permission. They apply the values read on spawn, then each change.
+				_targetBehaviour.Lifetime = Lifetime.Value;
+				_targetBehaviour.EmissionRate = EmissionRate.Value;
+				_targetBehaviour.Color = Color.Value;
+				_targetBehaviour.SmokeVariation = SmokeType.Value;
 				Lifetime.OnValueChanged += OnLifetimeChanged;
 				EmissionRate.OnValueChanged += OnEmissionRateChanged;
 				Color.OnValueChanged += OnColorValueChanged;
