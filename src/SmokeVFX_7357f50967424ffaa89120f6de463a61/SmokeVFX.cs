@@ -30,20 +30,25 @@ namespace Varwin.Types.SmokeVFX_7357f50967424ffaa89120f6de463a61
 
 		private ParticleSystem Selected => Variations[(int)_smokeVariation];
 
+		private void SetEveryVariation(Action<ParticleSystem> set)
+		{
+			foreach (var variation in Variations)
+			{
+				set(variation);
+			}
+		}
+
 		/// <summary>
 		/// Reads the selected variation; writes every variation, so a switch keeps the value.
 		/// </summary>
 		public float Lifetime
 		{
 			get => Selected.main.startLifetime.constant;
-			set
+			set => SetEveryVariation(variation =>
 			{
-				foreach (var variation in Variations)
-				{
-					var main = variation.main;
-					main.startLifetime = value;
-				}
-			}
+				var main = variation.main;
+				main.startLifetime = value;
+			});
 		}
 
 		/// <summary>
@@ -52,14 +57,11 @@ namespace Varwin.Types.SmokeVFX_7357f50967424ffaa89120f6de463a61
 		public float EmissionRate
 		{
 			get => Selected.emission.rateOverTime.constant;
-			set
+			set => SetEveryVariation(variation =>
 			{
-				foreach (var variation in Variations)
-				{
-					var emission = variation.emission;
-					emission.rateOverTime = value;
-				}
-			}
+				var emission = variation.emission;
+				emission.rateOverTime = value;
+			});
 		}
 
 		/// <summary>
@@ -68,14 +70,11 @@ namespace Varwin.Types.SmokeVFX_7357f50967424ffaa89120f6de463a61
 		public Color Color
 		{
 			get => Selected.main.startColor.color;
-			set
+			set => SetEveryVariation(variation =>
 			{
-				foreach (var variation in Variations)
-				{
-					var main = variation.main;
-					main.startColor = value;
-				}
-			}
+				var main = variation.main;
+				main.startColor = value;
+			});
 		}
 
 		/// <summary>
