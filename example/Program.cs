@@ -97,9 +97,10 @@ namespace SmokeVFXExample
 					return;
 				}
 
-				var parameters = ((MethodInfo)block.member).GetParameters();
+				var action = (MethodInfo)block.member;
+				var parameters = action.GetParameters();
 				CheckCount(block.label, arguments, parameters.Length);
-				((MethodInfo)block.member).Invoke(wrapper, parameters.Select((parameter, i) => Argument(parameter.GetCustomAttribute<UseValueListAttribute>(), arguments.ElementAtOrDefault(i))).ToArray());
+				action.Invoke(wrapper, parameters.Select((parameter, i) => Argument(parameter.GetCustomAttribute<UseValueListAttribute>(), arguments.ElementAtOrDefault(i))).ToArray());
 			}
 			catch (FormatException exception)
 			{
@@ -126,10 +127,15 @@ namespace SmokeVFXExample
 		/// </summary>
 		private static object Argument(UseValueListAttribute valueList, string text)
 		{
+			if (valueList != null && text == null)
+			{
+				return null;
+			}
+
 			if (valueList != null)
 			{
 				var key = $"{typeof(SmokeVFX).GetNestedType(valueList.Lists[0]).FullName.Replace('+', '.')}.{text}";
-				return text == null ? null : DynamicValueDictionary.Get(key) ?? throw new FormatException($"'{text}' is not in the {valueList.Lists[0]} list");
+				return DynamicValueDictionary.Get(key) ?? throw new FormatException($"'{text}' is not in the {valueList.Lists[0]} list");
 			}
 
 			if (!float.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out var number))
