@@ -1,6 +1,5 @@
 using Unity.Netcode;
 using UnityEngine;
-using Varwin.Types.SmokeVFX_7357f50967424ffaa89120f6de463a61;
 
 namespace Varwin.Types.SmokeVFX_7357f50967424ffaa89120f6de463a61
 {

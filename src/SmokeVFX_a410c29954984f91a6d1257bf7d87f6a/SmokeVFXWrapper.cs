@@ -1,7 +1,6 @@
 using Varwin;
 using System;
 using System.Linq;
-using Varwin.Types.SmokeVFX_a410c29954984f91a6d1257bf7d87f6a;
 
 
 
