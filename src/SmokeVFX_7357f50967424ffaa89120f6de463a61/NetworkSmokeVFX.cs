@@ -135,12 +135,10 @@ namespace Varwin.Types.SmokeVFX_7357f50967424ffaa89120f6de463a61
         /// </summary>
         private bool IsEqual(Color first, Color second)
         {
-            var is_r_equal = Mathf.Abs(first.r - second.r) < 0.001f;
-            var is_g_equal = Mathf.Abs(first.g - second.g) < 0.001f;
-            var is_b_equal = Mathf.Abs(first.b - second.b) < 0.001f;
-            var is_a_equal = Mathf.Abs(first.a - second.a) < 0.001f;
-
-            return is_r_equal && is_g_equal && is_b_equal && is_a_equal;
+            return Mathf.Abs(first.r - second.r) < 0.001f
+                && Mathf.Abs(first.g - second.g) < 0.001f
+                && Mathf.Abs(first.b - second.b) < 0.001f
+                && Mathf.Abs(first.a - second.a) < 0.001f;
         }
 
         public override void OnDestroy()
